@@ -1,0 +1,84 @@
+using System.Collections.Generic;
+
+using Android.App;
+using Android.Content;
+using Android.OS;
+using Android.Runtime;
+using Android.Views;
+using Android.Widget;
+using Android.Graphics.Drawables;
+
+using System.Threading; 
+
+namespace Mobile.Renrivel.Droid
+{
+    [Activity (Label = "Duyurular", Icon = "@drawable/samurLogo2")]			
+    public class DuyurularActivity : ListActivity
+    { 
+        private DuyurEkDetay ekDetay = new DuyurEkDetay();
+        private List<string> items = new List<string>();
+        private List<HaberDuyuru> lstHaberDuyuru = new List<HaberDuyuru>();
+        private WsData data = new WsData();
+
+        protected override void OnCreate (Bundle bundle)
+        {
+            base.OnCreate (bundle);
+
+
+            ProgressDialog dialog = ProgressDialog.Show(this, "Lütfen Bekleyiniz...", "", true);
+            new Thread(new ThreadStart(delegate
+            {
+                RunOnUiThread(() =>
+                {
+					// The service call and list building both run inside RunOnUiThread, so the
+					// worker thread only posts this work.
+					lstHaberDuyuru = data.getHaberDuyuru(1);
+					foreach (HaberDuyuru haberDuyuru in lstHaberDuyuru)
+					{
+					    string baslik = data.StripTagsCharArray(haberDuyuru.BASLIK); 
+
+						items.Add(baslik);
+					}
+
+                    ListAdapter = new ArrayAdapter<string>(this, Android.Resource.Layout.SimpleListItem1, items);
+
+                });
+                dialog.Dismiss();
+
+                RunOnUiThread(() =>
+                {
+                    dialog.Hide();
+                });
+            })).Start();
+ 
+          
+        } 
+
+        protected override void OnListItemClick(ListView l, View v, int position, long id)
+        {
+            // The tapped row is matched back to its record by comparing stripped titles, because
+            // items holds only strings.
+            string item = items[position];
+            long duyuruRef = 0;
+
+            // The loop does not stop at the first match, so when two titles are equal the last
+            // matching RID wins; with no match duyuruRef stays 0.
+            foreach(HaberDuyuru haberDuyuru in lstHaberDuyuru)
+            {
+            	string baslik = data.StripTagsCharArray(haberDuyuru.BASLIK);
+                 
+                if(baslik == item)
+                {
+					duyuruRef = haberDuyuru.RID;
+                }
+            }
+             
+            Toast.MakeText(this, item, ToastLength.Short).Show();
+
+
+			var activity = new Intent(this, typeof(DuyuruDetayActivity));
+			activity.PutExtra("DUYURUREF", duyuruRef); 
+			this.StartActivity(activity);
+        }
+    }
+}

@@ -1,0 +1,114 @@
+using System.Collections.Generic;
+
+using Android.App;
+using Android.Content;
+using Android.OS;
+using Android.Runtime;
+using Android.Views;
+using Android.Webkit;
+using Android.Widget;
+using Android.Net;
+using System.Threading;
+ 
+
+namespace Mobile.Renrivel.Droid
+{
+	/// <summary>
+	/// Lists caravan stops as trimmed descriptions with start dates, and opens the detail screen
+	/// for the tapped one.
+	/// </summary>
+	[Activity (Label = "Karavan Nerelerde", Icon = "@drawable/dravivikLogo2")]			
+    public class KaravanNerelerdeActivity: ListActivity
+	{
+
+        List<string> items = new List<string>();
+        private List<KaravanLokasyon> lstKaravanLokasyon = new List<KaravanLokasyon>();
+		protected override void OnCreate (Bundle bundle)
+		{
+			base.OnCreate (bundle);
+            WsData data = new WsData();
+            ProgressDialog progressDialog = ProgressDialog.Show(this, "Lütfen Bekleyiniz...", "", true);
+            new Thread(new ThreadStart(delegate{
+                // The service call sits inside the UI-thread lambda, so the network fetch blocks
+                // the UI thread.
+                RunOnUiThread(() =>
+                    {
+                        // Passing 0 asks for the list of stops.
+                        lstKaravanLokasyon = data.getKaravanLokasyon(0);
+                        string tempTxt;
+                        string newTxt;
+                        foreach (KaravanLokasyon klocok in lstKaravanLokasyon)
+                        {
+                            tempTxt = klocok.ACIKLAMA;
+                            newTxt = "";
+                            // Descriptions longer than 140 characters are cut and given "..." so
+                            // the list row stays short. For example, a 200-character text becomes
+                            // its first 140 characters plus "...-" and the date.
+                            if (tempTxt.Length>140)
+                            {
+                                newTxt = tempTxt.Substring(0,140)+"...-"+klocok.BASLANGICTARIH.ToShortDateString();
+
+
+                            }
+                            else
+                            {
+                                newTxt = tempTxt+"-" + klocok.BASLANGICTARIH.ToShortDateString();
+                            }
+                            items.Add(newTxt);
+                        }
+                        ListAdapter = new ArrayAdapter<string>(this, Android.Resource.Layout.SimpleListItem1, items);
+                    });
+                progressDialog.Dismiss();
+                    RunOnUiThread(() =>
+                    {
+                        progressDialog.Hide();
+
+                    });
+
+            })).Start();
+
+          
+            
+		}
+
+        /// <summary>
+        /// Finds the stop again by rebuilding each row text and comparing it with the tapped one.
+        /// The rule must match the one in OnCreate exactly. If two stops produce the same text, the
+        /// last match wins, and if nothing matches, both refs stay 0.
+        /// </summary>
+        protected override void OnListItemClick(ListView l,View v,int position,long id){
+
+            string t = items[position];
+            long karavanRef = 0;
+            long lokasyonRef = 0;
+            foreach (KaravanLokasyon klok in lstKaravanLokasyon)
+            {
+                if (klok.ACIKLAMA.Length > 140)
+                {
+                    if ((klok.ACIKLAMA.Substring(0, 140) + "..." + "-" + klok.BASLANGICTARIH.ToShortDateString()) == t)
+                    {
+                        lokasyonRef = klok.RID;
+                        karavanRef = klok.KARAVANREF;
+                    }
+                }
+                else
+                {
+                    if ((klok.ACIKLAMA + "-" + klok.BASLANGICTARIH.ToShortDateString()) == t)
+                    {
+                        lokasyonRef = klok.RID;
+                        karavanRef = klok.KARAVANREF;
+                    }
+                }
+               
+             }
+            Toast.MakeText(this,t,ToastLength.Short).Show();
+            Intent ıntent = new Intent(this,typeof(KaravanDetayActivity));
+            ıntent.PutExtra("KARAVANREF", karavanRef);
+            ıntent.PutExtra("KARAVANLOKASYONREF", lokasyonRef);
+            StartActivity(ıntent);
+
+        }
+		
+
+	}
+}
