@@ -76,6 +76,9 @@ namespace Mobile.Renrivel.Droid {
             // aapt resource value: 0x7f020010
             public const int davutoglanKusCenneti = 2130837520;
             
+            // aapt resource value: 0x7f020048
+            public const int dravivikLogo2 = 2130837576;
+            
             // aapt resource value: 0x7f020011
             public const int duyurular = 2130837521;
             
@@ -251,8 +254,152 @@ namespace Mobile.Renrivel.Droid {
         
         public class Id {
             
+            // aapt resource value: 0x7f050096
+            public const int btnAlpu = 2131034262;
+            
+            // aapt resource value: 0x7f050097
+            public const int btnAmac = 2131034263;
+            
+            // aapt resource value: 0x7f050098
+            public const int btnEjder = 2131034264;
+            
+            // aapt resource value: 0x7f050099
+            public const int btnGaleri = 2131034265;
+            
+            // aapt resource value: 0x7f05009a
+            public const int btnTanim = 2131034266;
+            
+            // aapt resource value: 0x7f05009b
+            public const int btnTanitim = 2131034267;
+            
+            // aapt resource value: 0x7f05009c
+            public const int btnTavsiye = 2131034268;
+            
+            // aapt resource value: 0x7f05009d
+            public const int btnYedikuyular = 2131034269;
+            
+            // aapt resource value: 0x7f050076
+            public const int Button01 = 2131034230;
+            
+            // aapt resource value: 0x7f050077
+            public const int Button02 = 2131034231;
+            
+            // aapt resource value: 0x7f050078
+            public const int Button03 = 2131034232;
+            
+            // aapt resource value: 0x7f050079
+            public const int Button04 = 2131034233;
+            
+            // aapt resource value: 0x7f05007a
+            public const int Button05 = 2131034234;
+            
+            // aapt resource value: 0x7f05007b
+            public const int Button06 = 2131034235;
+            
+            // aapt resource value: 0x7f05007c
+            public const int Button07 = 2131034236;
+            
+            // aapt resource value: 0x7f05007d
+            public const int Button08 = 2131034237;
+            
+            // aapt resource value: 0x7f05007e
+            public const int Button09 = 2131034238;
+            
+            // aapt resource value: 0x7f05007f
+            public const int Button10 = 2131034239;
+            
+            // aapt resource value: 0x7f050080
+            public const int Button11 = 2131034240;
+            
+            // aapt resource value: 0x7f050081
+            public const int Button12 = 2131034241;
+            
+            // aapt resource value: 0x7f050082
+            public const int Button13 = 2131034242;
+            
+            // aapt resource value: 0x7f050083
+            public const int Button14 = 2131034243;
+            
+            // aapt resource value: 0x7f050084
+            public const int Button15 = 2131034244;
+            
+            // aapt resource value: 0x7f050085
+            public const int Button16 = 2131034245;
+            
+            // aapt resource value: 0x7f050086
+            public const int Button17 = 2131034246;
+            
+            // aapt resource value: 0x7f050087
+            public const int Button18 = 2131034247;
+            
+            // aapt resource value: 0x7f050088
+            public const int Button19 = 2131034248;
+            
+            // aapt resource value: 0x7f050089
+            public const int Button20 = 2131034249;
+            
+            // aapt resource value: 0x7f05008a
+            public const int Button21 = 2131034250;
+            
+            // aapt resource value: 0x7f05008b
+            public const int Button22 = 2131034251;
+            
+            // aapt resource value: 0x7f05008c
+            public const int Button23 = 2131034252;
+            
+            // aapt resource value: 0x7f05008d
+            public const int Button24 = 2131034253;
+            
+            // aapt resource value: 0x7f05008e
+            public const int Button25 = 2131034254;
+            
+            // aapt resource value: 0x7f05008f
+            public const int Button26 = 2131034255;
+            
+            // aapt resource value: 0x7f050090
+            public const int Button27 = 2131034256;
+            
+            // aapt resource value: 0x7f050091
+            public const int Button28 = 2131034257;
+            
+            // aapt resource value: 0x7f050092
+            public const int Button29 = 2131034258;
+            
+            // aapt resource value: 0x7f050093
+            public const int Button30 = 2131034259;
+            
+            // aapt resource value: 0x7f050094
+            public const int Button31 = 2131034260;
+            
+            // aapt resource value: 0x7f05009e
+            public const int cevreImg = 2131034270;
+            
+            // aapt resource value: 0x7f050095
+            public const int CustomTitle = 2131034261;
+            
+            // aapt resource value: 0x7f05009f
+            public const int gridView1 = 2131034271;
+            
+            // aapt resource value: 0x7f0500a0
+            public const int gridViewlistItm = 2131034272;
+            
+            // aapt resource value: 0x7f0500a1
+            public const int haberImg = 2131034273;
+            
+            // aapt resource value: 0x7f0500a2
+            public const int imageView_filmstar = 2131034274;
+            
+            // aapt resource value: 0x7f0500a3
+            public const int imgGaleri = 2131034275;
+            
+            // aapt resource value: 0x7f0500a4
+            public const int imgKaravan = 2131034276;
+            
             // aapt resource value: 0x7f050051
             public const int List = 2131034193;
+            
+            // aapt resource value: 0x7f0500a5
+            public const int subLayout = 2131034277;
             
             // aapt resource value: 0x7f05003e
             public const int Text = 2131034174;
@@ -527,6 +674,12 @@ namespace Mobile.Renrivel.Droid {
             // aapt resource value: 0x7f05005a
             public const int textView9 = 2131034202;
             
+            // aapt resource value: 0x7f0500a6
+            public const int textView_filmstar_info = 2131034278;
+            
+            // aapt resource value: 0x7f0500a7
+            public const int tw = 2131034279;
+            
             // aapt resource value: 0x7f050037
             public const int txtAciklama = 2131034167;
             
@@ -539,6 +692,9 @@ namespace Mobile.Renrivel.Droid {
             // aapt resource value: 0x7f05000c
             public const int txtBaslik = 2131034124;
             
+            // aapt resource value: 0x7f0500a8
+            public const int txtBilgi = 2131034280;
+            
             // aapt resource value: 0x7f050004
             public const int txtBolgeBilgi = 2131034116;
             
@@ -547,6 +703,9 @@ namespace Mobile.Renrivel.Droid {
             
             // aapt resource value: 0x7f050011
             public const int txtDuyurMetin = 2131034129;
+            
+            // aapt resource value: 0x7f0500a9
+            public const int txtDuyuruMetin = 2131034281;
             
             // aapt resource value: 0x7f05002f
             public const int txtEposta = 2131034159;
@@ -563,6 +722,9 @@ namespace Mobile.Renrivel.Droid {
             // aapt resource value: 0x7f050017
             public const int txtGaleriDetay = 2131034135;
             
+            // aapt resource value: 0x7f0500aa
+            public const int txtGaleriFoto = 2131034282;
+            
             // aapt resource value: 0x7f050023
             public const int txtHaberBaslik = 2131034147;
             
@@ -571,6 +733,15 @@ namespace Mobile.Renrivel.Droid {
             
             // aapt resource value: 0x7f05004a
             public const int txtIkonAciklama = 2131034186;
+            
+            // aapt resource value: 0x7f0500ab
+            public const int txtKaravanAciklama = 2131034283;
+            
+            // aapt resource value: 0x7f0500ac
+            public const int txtKaravanTarih = 2131034284;
+            
+            // aapt resource value: 0x7f0500ad
+            public const int txtKeyNo = 2131034285;
             
             // aapt resource value: 0x7f050048
             public const int txtKontakKisi = 2131034184;
@@ -621,14 +792,23 @@ namespace Mobile.Renrivel.Droid {
             // aapt resource value: 0x7f030001
             public const int AmacCalisma = 2130903041;
             
+            // aapt resource value: 0x7f03001f
+            public const int amaccalisma = 2130903071;
+            
             // aapt resource value: 0x7f030002
             public const int Bolge = 2130903042;
+            
+            // aapt resource value: 0x7f030020
+            public const int bolge = 2130903072;
             
             // aapt resource value: 0x7f030003
             public const int CevreEtik = 2130903043;
             
             // aapt resource value: 0x7f030004
             public const int custGridViewItem = 2130903044;
+            
+            // aapt resource value: 0x7f03001a
+            public const int CustomView = 2130903066;
             
             // aapt resource value: 0x7f030005
             public const int DuyuruDetay = 2130903045;
@@ -638,6 +818,12 @@ namespace Mobile.Renrivel.Droid {
             
             // aapt resource value: 0x7f030007
             public const int FotoGaleri = 2130903047;
+            
+            // aapt resource value: 0x7f030021
+            public const int fotogaleri = 2130903073;
+            
+            // aapt resource value: 0x7f03001b
+            public const int FullGallery = 2130903067;
             
             // aapt resource value: 0x7f030008
             public const int GaleriDetay = 2130903048;
@@ -654,17 +840,29 @@ namespace Mobile.Renrivel.Droid {
             // aapt resource value: 0x7f03000c
             public const int Haberler = 2130903052;
             
+            // aapt resource value: 0x7f03001c
+            public const int Ikon = 2130903068;
+            
             // aapt resource value: 0x7f03000d
             public const int IkonGrid = 2130903053;
             
             // aapt resource value: 0x7f03000e
             public const int Iletisim = 2130903054;
             
+            // aapt resource value: 0x7f030023
+            public const int iletisim = 2130903075;
+            
+            // aapt resource value: 0x7f03001d
+            public const int Karavan = 2130903069;
+            
             // aapt resource value: 0x7f03000f
             public const int KaravanDetay = 2130903055;
             
             // aapt resource value: 0x7f030010
             public const int KaravanHakkinda = 2130903056;
+            
+            // aapt resource value: 0x7f030024
+            public const int karavanHakkinda = 2130903076;
             
             // aapt resource value: 0x7f030011
             public const int KaravanNerelerde = 2130903057;
@@ -674,6 +872,9 @@ namespace Mobile.Renrivel.Droid {
             
             // aapt resource value: 0x7f030013
             public const int ListView_Rows = 2130903059;
+            
+            // aapt resource value: 0x7f03001e
+            public const int MilliParkDetay = 2130903070;
             
             // aapt resource value: 0x7f030014
             public const int MilliParklar = 2130903060;
@@ -686,6 +887,9 @@ namespace Mobile.Renrivel.Droid {
             
             // aapt resource value: 0x7f030017
             public const int Tanimlar = 2130903063;
+            
+            // aapt resource value: 0x7f030022
+            public const int tanitim = 2130903074;
             
             // aapt resource value: 0x7f030018
             public const int TanitimFilm = 2130903064;

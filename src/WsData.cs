@@ -18,7 +18,7 @@ public class WsData
     /// </summary>
     public IRestResponse<T> getEntityById<T>(string method, long id = 0, string name = "") where T : new()
     {
-        var client = new RestClient("http://203.0.113.10/RenrivelWS");
+        var client = new RestClient(System.Environment.GetEnvironmentVariable("RENRIVELWS_URL") ?? "http://203.0.113.10/RenrivelWS");
         
         // The method name is concatenated before formatting, so a brace in it would be read as a
         // format placeholder.
