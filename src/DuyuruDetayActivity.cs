@@ -39,16 +39,16 @@ namespace Mobile.Renrivel.Droid
                 // touched.
                 lstHaberDuyuru = data.getDuyuru(duyuruRef);
                 lstHaberDuyuruFoto = data.getHaberDuyuruFotograf(duyuruRef);
+                // The adapter is built from duyuruRef on its own, fetching its photos, so it is
+                // built here too; the grid's positions must line up with lstHaberDuyuruFoto for
+                // the click handler below to show the matching photo.
+                var adapter = new ImageAdapter(this, duyuruRef);
                 RunOnUiThread(() =>
                 {
-                    // The adapter is built from duyuruRef on its own; the grid's positions must
-                    // line up with lstHaberDuyuruFoto for the click handler below to show the
-                    // matching photo.
-                    gridview.Adapter = new ImageAdapter(this, duyuruRef);
-                    if (lstHaberDuyuru != null)
+                    gridview.Adapter = adapter;
+                    if (lstHaberDuyuru != null && lstHaberDuyuru.Count > 0)
                     {
-                        // Only the first record's text is shown; an empty but non-null list would
-                        // throw here.
+                        // Only the first record's text is shown.
                         var haber = data.StripTagsCharArray(lstHaberDuyuru[0].METIN);
                         txtDuyuruMetin.Text = haber; 
                     }

@@ -28,11 +28,10 @@ namespace Mobile.Renrivel.Droid
             ProgressDialog dialog = ProgressDialog.Show(this, "Lütfen Bekleyiniz...", "", true);
             new Thread(new ThreadStart(delegate
             {
+                // The service call runs on the worker thread; the list is built on the UI thread.
+                lstHaberDuyuru = data.getHaberDuyuru(1);
                 RunOnUiThread(() =>
                 {
-					// The service call and list building both run inside RunOnUiThread, so the
-					// worker thread only posts this work.
-					lstHaberDuyuru = data.getHaberDuyuru(1);
 					foreach (HaberDuyuru haberDuyuru in lstHaberDuyuru)
 					{
 					    string baslik = data.StripTagsCharArray(haberDuyuru.BASLIK); 

@@ -35,10 +35,12 @@ namespace Mobile.Renrivel.Droid
 				// Passing 0 makes getKaravanGorsel fetch every image instead of one caravan's
 				// images.
 				lstKaravanGorsel = data.getKaravanGorsel(0);
+				// The adapter fetches its images as it is built, so it is built here too.
+				var adapter = new ImageAdapterGallery (this);
 
 				RunOnUiThread(() =>
 				{
-					gridview.Adapter = new ImageAdapterGallery (this);
+					gridview.Adapter = adapter;
 					// The click handler is attached only when images came back, so an empty grid
 					// has no handler.
 					if (lstKaravanGorsel.Count > 0)
@@ -49,12 +51,20 @@ namespace Mobile.Renrivel.Droid
 							long gorselRef = lstKaravanGorsel[args.Position].RID;
 						
 							 
-							// This fetch runs on the UI thread inside the click handler, and
-							// lstKaravan[0] assumes the service returned at least one caravan.
+							// The caravan is fetched on a worker thread; with no caravan there is
+							// nothing to toast, and the picture still opens.
+							ProgressDialog progressDialog = ProgressDialog.Show(this, "Lütfen Bekleyiniz...", "", true);
+							new Thread(new ThreadStart(delegate
+							{
 							lstKaravan = data.getKaravanNerelerde(id);
+							RunOnUiThread(() =>
+							{
+							if (lstKaravan.Count > 0)
+							{
 							String s = data.StripTagsCharArray(lstKaravan[0].ACIKLAMA);
 
 							Toast.MakeText (this, s, ToastLength.Long).Show ();
+							}
 
 
 
@@ -63,6 +73,9 @@ namespace Mobile.Renrivel.Droid
 							// receives.
 							activity.PutExtra("KARAVANGORSELREF", gorselRef);
 							StartActivity(activity);
+							});
+							progressDialog.Dismiss();
+							})).Start();
 						};
 					}
 					

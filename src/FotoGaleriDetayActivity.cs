@@ -39,8 +39,8 @@ namespace Mobile.Renrivel.Droid
                 lstKaravanGorsel = data.getKaravanGorselGaleri(karavanGorselRef);
                 RunOnUiThread(() =>
                 {
-                    // Only the first result is displayed, and an empty list throws at [0].
-                    if (lstKaravanGorsel != null && lstKaravanGorsel[0].GORSEL != null)
+                    // Only the first result is displayed; an empty list shows none.
+                    if (lstKaravanGorsel != null && lstKaravanGorsel.Count > 0 && lstKaravanGorsel[0].GORSEL != null)
                     {
                         Bitmap bmp = BitmapFactory.DecodeByteArray(lstKaravanGorsel[0].GORSEL.ToArray(), 0, lstKaravanGorsel[0].GORSEL.ToArray().Length);
                         galeriView.SetImageBitmap(bmp);

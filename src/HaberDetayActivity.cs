@@ -47,12 +47,14 @@ namespace Mobile.Renrivel.Droid
                 // The photo list is fetched here and fetched again by ImageAdapter, so the two
                 // lists share positions only while both calls return the same order.
                 lstHaberDuyuruFoto = data.getHaberDuyuruFotograf(haberRef);
+                // ImageAdapter fetches its photos as it is built, so it is built here too.
+                var adapter = new ImageAdapter(this, haberRef);
                 RunOnUiThread(() =>
                 {
 
-                    haberGallery.Adapter = new ImageAdapter(this, haberRef);
-                    // Indexes the first entry, so an empty list throws here.
-                    if (lstHaberDuyuru[0].BASLIK != null)
+                    haberGallery.Adapter = adapter;
+                    // Only the first entry is shown; an empty list leaves the views empty.
+                    if (lstHaberDuyuru.Count > 0 && lstHaberDuyuru[0].BASLIK != null)
                     {
                         txtHaberBaslik.Text = lstHaberDuyuru[0].BASLIK;
                     }
@@ -75,7 +77,7 @@ namespace Mobile.Renrivel.Droid
                         haberGallery.Visibility = ViewStates.Visible;
                         haberResim.Visibility = ViewStates.Gone;
                     };
-                    if (lstHaberDuyuru != null)
+                    if (lstHaberDuyuru != null && lstHaberDuyuru.Count > 0)
                     {
                         // Tags are stripped because METIN may contain markup.
                         string haberMetin = data.StripTagsCharArray(lstHaberDuyuru[0].METIN);

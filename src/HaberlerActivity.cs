@@ -28,9 +28,9 @@ namespace Mobile.Renrivel.Droid
             ProgressDialog dialog = ProgressDialog.Show(this, "Lütfen Bekleyiniz...", "", true);
             new Thread(new ThreadStart(delegate
             {
+                lstHaberDuyuru = data.getHaberDuyuru(2);
                 RunOnUiThread(() =>
                 {
-					lstHaberDuyuru = data.getHaberDuyuru(2);
 					foreach (HaberDuyuru haberDuyuru in lstHaberDuyuru)
 					{
 						// The row text must be built exactly as in OnListItemClick, because the

@@ -45,9 +45,10 @@ namespace Mobile.Renrivel.Droid
         // Override this method with the custom adapter.
         public override View GetView(int position, View convertView, ViewGroup parent)
         {
-            // Unlike the other adapters, there is no null check here, so a photo without bytes
-            // throws.
-            myBitmap = BitmapFactory.DecodeByteArray(lstHaberDuyuruFoto[position].FOTOGRAF.ToArray(), 0, lstHaberDuyuruFoto[position].FOTOGRAF.ToArray().Length);
+            // A photo without bytes leaves the cell without an image.
+            myBitmap = null;
+            if (lstHaberDuyuruFoto[position].FOTOGRAF != null)
+                myBitmap = BitmapFactory.DecodeByteArray(lstHaberDuyuruFoto[position].FOTOGRAF.ToArray(), 0, lstHaberDuyuruFoto[position].FOTOGRAF.ToArray().Length);
 
             ImageView imageView;
             if (convertView == null)

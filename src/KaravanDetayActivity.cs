@@ -50,13 +50,13 @@ namespace Mobile.Renrivel.Droid
                 karavanLokasyon = data.getKaravanLokasyon(karavanLokasyonRef);
                 RunOnUiThread(() =>
                 {
-                    // Only the first picture is shown, and an empty list throws at [0].
-                    if (karavanGorsel != null && karavanGorsel[0].GORSEL != null)
+                    // Only the first picture is shown; an empty list shows none.
+                    if (karavanGorsel != null && karavanGorsel.Count > 0 && karavanGorsel[0].GORSEL != null)
                     {
                         Bitmap bmp = BitmapFactory.DecodeByteArray(karavanGorsel[0].GORSEL.ToArray(), 0, karavanGorsel[0].GORSEL.ToArray().Length);
                         karavanResim.SetImageBitmap(bmp);
                     }
-                    if (karavanLokasyon != null)
+                    if (karavanLokasyon != null && karavanLokasyon.Count > 0)
                     {
                         // An unset end date is MinValue, so only the start date is shown.
                         // Otherwise the text reads "start-end".

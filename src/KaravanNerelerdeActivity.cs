@@ -29,12 +29,11 @@ namespace Mobile.Renrivel.Droid
             WsData data = new WsData();
             ProgressDialog progressDialog = ProgressDialog.Show(this, "Lütfen Bekleyiniz...", "", true);
             new Thread(new ThreadStart(delegate{
-                // The service call sits inside the UI-thread lambda, so the network fetch blocks
-                // the UI thread.
+                // The service call runs on the worker thread; the rows are built on the UI thread.
+                // Passing 0 asks for the list of stops.
+                lstKaravanLokasyon = data.getKaravanLokasyon(0);
                 RunOnUiThread(() =>
                     {
-                        // Passing 0 asks for the list of stops.
-                        lstKaravanLokasyon = data.getKaravanLokasyon(0);
                         string tempTxt;
                         string newTxt;
                         foreach (KaravanLokasyon klocok in lstKaravanLokasyon)

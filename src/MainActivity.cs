@@ -20,8 +20,10 @@ namespace Mobile.Renrivel.Droid
             SetContentView(Resource.Layout.Giris);
             var caption = "";
 
-            // Fetched on the UI thread before any view is wired, so a slow response delays the
-            // whole start screen.
+            ProgressDialog progressDialog = ProgressDialog.Show(this, "Lütfen Bekleyiniz...", "Duyurular Alınıyor...", true);
+            new System.Threading.Thread(() =>
+            {
+            // Fetched on a worker thread, as Android allows no network calls on the UI thread.
             lstHaberDuyuru = wsData.getHaberDuyuru(1);
 
             // isLogin lives on the Application object, so the dialog appears once per process. It
@@ -47,6 +49,8 @@ namespace Mobile.Renrivel.Droid
 
                 ((RenrivelGlobal)this.Application).isLogin=1;
             }
+            progressDialog.Dismiss();
+            }).Start();
 
 
 

@@ -7,6 +7,7 @@ using Android.Content;
 using Android.Util;
 using Android.Views;
 using Android.Views.InputMethods;
+using System.Threading;
 
 namespace Mobile.Renrivel.Droid
 {
@@ -33,16 +34,6 @@ namespace Mobile.Renrivel.Droid
              // Create your application here
             SetContentView(Resource.Layout.MilliParkList);
 
-            // Each entry in items is the tag-stripped name of lstPark at the same index.
-            // parkListView_ItemClick relies on that index match.
-            lstPark = wsData.getPark();
-            string keyword;
-            foreach (Park pr in lstPark)
-            {   
-                keyword=wsData.StripTagsCharArray(pr.AD );
-                items.Add(keyword);
-            }
-
             RadioButton radio_ikon = FindViewById<RadioButton>(Resource.Id.radioBtnIkon);
             RadioButton radio_yer = FindViewById<RadioButton>(Resource.Id.radioBtnYer);
             EditText searchTxt = FindViewById<EditText>(Resource.Id.searchText);
@@ -62,6 +53,11 @@ namespace Mobile.Renrivel.Droid
                 bool flagIkon = radio_ikon.Checked;
                 bool flagFiltYer = radio_yer.Checked;
 
+                // The search runs on a worker thread, as Android allows no network calls on the UI
+                // thread; the list is bound on the UI thread.
+                ProgressDialog progressDialog = ProgressDialog.Show(this, "Lütfen Bekleyiniz...", "", true);
+                new Thread(new ThreadStart(delegate
+                {
                 if (flagFiltYer)
                 {
                     lstParkFiltered = new List<Park>();
@@ -111,6 +107,8 @@ namespace Mobile.Renrivel.Droid
                     }
                 }
 
+                RunOnUiThread(() =>
+                {
                     // Moving focus to linearTmp takes it off the search box, together with hiding
                     // the keyboard below.
                     linearTmp.Focusable = true;
@@ -130,17 +128,38 @@ namespace Mobile.Renrivel.Droid
                         listView.ItemClick += parkListView_ItemClick;
                     else
                         listView.ItemClick += parkListViewFiltred_ItemClick;
+                });
+                progressDialog.Dismiss();
+                })).Start();
 
             };
 
 
 
+            ProgressDialog dialog = ProgressDialog.Show(this, "Lütfen Bekleyiniz...", "", true);
+            new Thread(new ThreadStart(delegate
+            {
+            // Each entry in items is the tag-stripped name of lstPark at the same index.
+            // parkListView_ItemClick relies on that index match.
+            lstPark = wsData.getPark();
+            string keyword;
+            foreach (Park pr in lstPark)
+            {   
+                keyword=wsData.StripTagsCharArray(pr.AD );
+                items.Add(keyword);
+            }
+
+            RunOnUiThread(() =>
+            {
             // When user clicks an item
             if (!flag)
             {
                 listView.Adapter = new ListViewAdapter(this, lstPark);
                 listView.ItemClick += parkListView_ItemClick;
             }
+            });
+            dialog.Dismiss();
+            })).Start();
         }
         /// <summary>
         /// The park is found by comparing the shown name, not by position. When names repeat, the

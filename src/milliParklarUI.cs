@@ -53,12 +53,13 @@ namespace Mobile.Renrivel.Droid
             new Thread(new ThreadStart(delegate
             {
                 // Falls back to -1 without BOLGEPARKREF. The fetches run in order because the city
-                // lookup needs lstPark[0], so an empty park list throws here.
+                // lookup needs lstPark[0]; with no park there is no city to look up.
                 bolgeParkRef = Intent.GetLongExtra("BOLGEPARKREF", -1);
                 lstHaberDuyuru = wsData.getDuyuruBolgePark(bolgeParkRef);
                 lstParkKontak = wsData.getParkKontakKisi(bolgeParkRef);
                 lstPark = wsData.getParkSelected(bolgeParkRef);
-                lstSehir = wsData.getSehirAd(lstPark[0].SEHIRREF);
+                if (lstPark.Count > 0)
+                    lstSehir = wsData.getSehirAd(lstPark[0].SEHIRREF);
                 lstParkIcerik = wsData.getParkIcerik(bolgeParkRef);
                 lstIkon = wsData.getBolgeParkIkon(bolgeParkRef);
 
@@ -80,7 +81,7 @@ namespace Mobile.Renrivel.Droid
                         txtKontakKisi.Text += lstParkKontak[i].KONTAKKISI + "\n" + "+9" + lstParkKontak[i].KONTAKTEL + "\n";
                     }
                     btnWebAdres.Click += (sender, e) => {
-                        if(lstPark[0].WEBADRES != null){
+                        if(lstPark.Count > 0 && lstPark[0].WEBADRES != null){
                             
                             Android.Net.Uri webpage = Android.Net.Uri.Parse(lstPark[0].WEBADRES);
 							Intent webIntent = new Intent (Intent.ActionView, webpage);
@@ -90,7 +91,7 @@ namespace Mobile.Renrivel.Droid
                     btnHaritadaGor.Click += (sender, e) => {
                     	// Both coordinates must be numbers. They are written into the map URL as
                     	// "X,Y" at zoom 8.
-                    	if(!double.IsNaN(lstPark[0].XKOORDINAT) && !double.IsNaN(lstPark[0].YKOORDINAT)){
+                    	if(lstPark.Count > 0 && !double.IsNaN(lstPark[0].XKOORDINAT) && !double.IsNaN(lstPark[0].YKOORDINAT)){
 							String get = "https://www.google.com.au/maps/@"+lstPark[0].XKOORDINAT+","+lstPark[0].YKOORDINAT+",8z";
 							Android.Net.Uri webpage = Android.Net.Uri.Parse(get);
 							Intent webIntent = new Intent (Intent.ActionView, webpage);

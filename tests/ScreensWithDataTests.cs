@@ -121,6 +121,30 @@ namespace Mobile.Renrivel.Droid.Tests
         }
 
         [Fact]
+        public void DetailScreensOpenedWithoutTheirReferenceShowNothingAndDoNotCrash()
+        {
+            Assert.Equal("== Duyuru Detay ==\n[txtDuyuruMetin] \n[gridView1] 0 items\n", Phone.Launch(typeof(DuyuruDetayActivity), ""));
+            Assert.Equal("== Haber Detay ==\n[txtHaberBaslik] \n[haberGallery] 0 items\n[txtHaberMetin] \n", Phone.Launch(typeof(HaberDetayActivity), ""));
+            Assert.Equal("== Galeri ==\n[txtGaleriFoto] \n[imgGaleri] no image\n", Phone.Launch(typeof(FotoGaleriDetayActivity), ""));
+            string park = Phone.Launch(typeof(milliParklarUI), "tap btnWebAdres\ntap btnHaritadaGor");
+            Assert.StartsWith("== Gezi Rehberi ==\n[imageView_filmstar] no image\n[textView_filmstar_info] \n", park);
+            Assert.DoesNotContain("view:", park);
+            Assert.DoesNotContain("error", park);
+        }
+
+        [Fact]
+        public void MissingPhotosAndCaravansLeaveTheirViewsEmptyAndTheRestStillShows()
+        {
+            string announcement = Phone.OnEdgeData("ok\ntap btnHaber\ntap btnDuyuru\nitem list 0");
+            string picture = Phone.OnEdgeData("ok\ntap btnKarvanHakkinda\ntap btnGaleri\nitem gridview 0");
+            string stop = Phone.OnEdgeData("ok\ntap btnKarNerelerde\nitem list 0");
+
+            Assert.EndsWith("== Duyuru Detay ==\n[txtDuyuruMetin] Fotoğraf yüklenemedi.\n[gridView1] 1 items\n  0: no image\n", announcement);
+            Assert.EndsWith("[gridview] 1 items\n  0: image 13x13\n== Galeri ==\n[txtGaleriFoto] \n[imgGaleri] image 13x13\n", picture);
+            Assert.EndsWith("== Karavan Nerelerde ==\n[imgKaravan] no image\n[txtKaravanTarih] " + Phone.Date(2026, 8, 1) + "\n[txtKaravanAciklama] Resmi olmayan karavan durağı.\n", stop);
+        }
+
+        [Fact]
         public void KaravanNerelerdeCutsLongDescriptionsAndOpensTheStopWithItsDates()
         {
             string output = Phone.Online("ok\ntap btnKarNerelerde\nitem list 0\nback\nitem list 1");
