@@ -95,10 +95,8 @@ namespace Mobile.Renrivel.Droid
 ");
                     btn12.TextFormatted = Android.Text.Html.FromHtml(@"Çamkoru Tabiat Parkı / ANKARA
 ");
-                    // Buttons 7 and 5 are given the same tour address, and buttons 14, 15 and 16
-                    // below share one address too; a label change alone does not change where the
-                    // button leads.
-                    btnClicked(btn7, "http://tours.example/tour/360/mobil/sunnetgolu/SUNNETGOLU1.html");
+                    // A label change alone does not change where the button leads.
+                    btnClicked(btn7, "http://tours.example/tour/360/mobil/goksu/GOKSU1.html");
                     btnClicked(btn8, "http://tours.example/tour/360/mobil/soguksu/Soguksu1.html");
                     btnClicked(btn9, "http://tours.example/tour/360/mobil/karagol/Karagol.html");
                     btnClicked(btn10, "http://tours.example/tour/360/mobil/davutoglan/Davutoglan1.html");
@@ -118,8 +116,8 @@ namespace Mobile.Renrivel.Droid
 ");
                     btnClicked(btn13, "http://tours.example/tour/360/mobil/sariyar/Sariyar1.html");
                     btnClicked(btn14, "http://tours.example/tour/360/mobil/sahinler/Sahinler1.html");
-                    btnClicked(btn15, "http://tours.example/tour/360/mobil/sahinler/Sahinler1.html");
-                    btnClicked(btn16, "http://tours.example/tour/360/mobil/sahinler/Sahinler1.html");
+                    btnClicked(btn15, "http://tours.example/tour/360/mobil/alucdagi/Alucdagi1.html");
+                    btnClicked(btn16, "http://tours.example/tour/360/mobil/samandere/Samandere1.html");
                     btnClicked(btn17, "http://tours.example/tour/360/mobil/kurugol/Kurugol1.html");
                     btnClicked(btn18, "http://tours.example/tour/360/mobil/guzeldere/Guzeldere1.html");
                     btn19.TextFormatted = Android.Text.Html.FromHtml(@"Efteni Gölü / DÜZCE

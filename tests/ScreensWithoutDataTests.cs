@@ -72,6 +72,7 @@ namespace Mobile.Renrivel.Droid.Tests
             string[] tours = output.Split('\n').Where(l => l.StartsWith("view: http://tours.example/tour/360/mobil/")).ToArray();
             Assert.Equal(31, tours.Length);
             Assert.Equal("view: http://tours.example/tour/360/mobil/abant/ABANT1.html", tours[0]);
+            Assert.Equal(31, tours.Distinct().Count());
             Assert.Equal("view: http://tours.example/tour/360/mobil/calatli/Calatli1.html", tours[28]);
             Assert.Equal("view: http://tours.example/tour/360/mobil/fatih/Fatih1.html", tours[30]);
         }
