@@ -55,22 +55,10 @@ namespace Mobile.Renrivel.Droid
 
         protected override void OnListItemClick(ListView l, View v, int position, long id)
         {
-            // The tapped row is matched back to its record by comparing stripped titles, because
-            // items holds only strings.
+            // items holds the stripped titles of lstHaberDuyuru in the same order, so the tapped
+            // position is also that of its record, even when two titles are equal.
             string item = items[position];
-            long duyuruRef = 0;
-
-            // The loop does not stop at the first match, so when two titles are equal the last
-            // matching RID wins; with no match duyuruRef stays 0.
-            foreach(HaberDuyuru haberDuyuru in lstHaberDuyuru)
-            {
-            	string baslik = data.StripTagsCharArray(haberDuyuru.BASLIK);
-                 
-                if(baslik == item)
-                {
-					duyuruRef = haberDuyuru.RID;
-                }
-            }
+            long duyuruRef = lstHaberDuyuru[position].RID;
              
             Toast.MakeText(this, item, ToastLength.Short).Show();
 

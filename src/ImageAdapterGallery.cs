@@ -51,8 +51,8 @@ namespace Mobile.Renrivel.Droid
         // Override this method with the custom adapter.
         public override View GetView(int position, View convertView, ViewGroup parent)
         {
-            // When GORSEL is null, the bitmap from the previously drawn position is reused, so the
-            // cell repeats an older image.
+            // When GORSEL is null, the cell shows no image.
+            myBitmap = null;
             if (lstKaravanGorsel[position].GORSEL!= null)
             {
                 myBitmap = BitmapFactory.DecodeByteArray(lstKaravanGorsel[position].GORSEL.ToArray(), 0, lstKaravanGorsel[position].GORSEL.ToArray().Length);

@@ -71,35 +71,14 @@ namespace Mobile.Renrivel.Droid
 		}
 
         /// <summary>
-        /// Finds the stop again by rebuilding each row text and comparing it with the tapped one.
-        /// The rule must match the one in OnCreate exactly. If two stops produce the same text, the
-        /// last match wins, and if nothing matches, both refs stay 0.
+        /// The rows of items stand in the order of lstKaravanLokasyon, so the tapped position is
+        /// also that of its stop, even when two stops produce the same text.
         /// </summary>
         protected override void OnListItemClick(ListView l,View v,int position,long id){
 
             string t = items[position];
-            long karavanRef = 0;
-            long lokasyonRef = 0;
-            foreach (KaravanLokasyon klok in lstKaravanLokasyon)
-            {
-                if (klok.ACIKLAMA.Length > 140)
-                {
-                    if ((klok.ACIKLAMA.Substring(0, 140) + "..." + "-" + klok.BASLANGICTARIH.ToShortDateString()) == t)
-                    {
-                        lokasyonRef = klok.RID;
-                        karavanRef = klok.KARAVANREF;
-                    }
-                }
-                else
-                {
-                    if ((klok.ACIKLAMA + "-" + klok.BASLANGICTARIH.ToShortDateString()) == t)
-                    {
-                        lokasyonRef = klok.RID;
-                        karavanRef = klok.KARAVANREF;
-                    }
-                }
-               
-             }
+            long karavanRef = lstKaravanLokasyon[position].KARAVANREF;
+            long lokasyonRef = lstKaravanLokasyon[position].RID;
             Toast.MakeText(this,t,ToastLength.Short).Show();
             Intent ıntent = new Intent(this,typeof(KaravanDetayActivity));
             ıntent.PutExtra("KARAVANREF", karavanRef);

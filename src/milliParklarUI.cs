@@ -192,7 +192,8 @@ namespace Mobile.Renrivel.Droid
 		// Override this method with the custom adapter.
 		public override View GetView (int position, View convertView, ViewGroup parent)
 		{
-            // A null IKON leaves the previous bitmap in place for this cell.
+            // A null IKON leaves this cell without an image.
+            myBitmap = null;
             if (ikonLst[position].IKON != null)
             {
                 myBitmap = BitmapFactory.DecodeByteArray(ikonLst[position].IKON.ToArray(), 0, ikonLst[position].IKON.ToArray().Length);
