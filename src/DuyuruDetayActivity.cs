@@ -35,7 +35,7 @@ namespace Mobile.Renrivel.Droid
             ProgressDialog progressDialog = ProgressDialog.Show(this, "Lütfen Bekleyiniz...", "Duyurular Alınıyor...", true);
             (new Thread(() =>
             {
-                // Both fetches run one after the other on the worker thread before any UI is
+                // The fetches run one after the other on the worker thread before any UI is
                 // touched.
                 lstHaberDuyuru = data.getDuyuru(duyuruRef);
                 lstHaberDuyuruFoto = data.getHaberDuyuruFotograf(duyuruRef);
