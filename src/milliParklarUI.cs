@@ -105,7 +105,7 @@ namespace Mobile.Renrivel.Droid
                         {
                             Android.App.AlertDialog outerAlert = new AlertDialog.Builder(this).Create();
                             outerAlert.SetTitle("Tesis & Etkinlikler");
-                            View view = (View)LayoutInflater.Inflate(Resource.Layout.Ikon, null);
+                            View view = LayoutInflater.Inflate(Resource.Layout.Ikon, null);
                             GridView gv = (GridView)view.FindViewById(Resource.Id.gridViewlistItm);
                            
                             gv.Adapter = new ImageGalleryIkon(this,lstIkon);
@@ -163,7 +163,7 @@ namespace Mobile.Renrivel.Droid
         private void handllerNotingButton(object sender, DialogClickEventArgs e) 
         {
             var button = sender as AlertDialog;
-            var theButton = button.GetButton((int)e.Which);
+            var theButton = button.GetButton(e.Which);
         }
 	}
 
