@@ -44,9 +44,7 @@ namespace Mobile.Renrivel.Droid
                     // list leaves the layout's default views unchanged.
                     if (lstCevreEtik.Count > 0)
                     {
-                        string dir;
-                        dir =data.StripTagsCharArray (lstCevreEtik[0].ACIKLAMA);
-                        txtBilgi.Text = dir;
+                        txtBilgi.Text = data.StripTagsCharArray (lstCevreEtik[0].ACIKLAMA);
                         txtBaslik.Text = lstCevreEtik[0].BASLIK;
                         if (lstCevreEtik[0].PATH!=null)
                         {

@@ -49,8 +49,7 @@ namespace Mobile.Renrivel.Droid
                     if (lstHaberDuyuru != null && lstHaberDuyuru.Count > 0)
                     {
                         // Only the first record's text is shown.
-                        var haber = data.StripTagsCharArray(lstHaberDuyuru[0].METIN);
-                        txtDuyuruMetin.Text = haber; 
+                        txtDuyuruMetin.Text = data.StripTagsCharArray(lstHaberDuyuru[0].METIN);
                     }
 
 

@@ -61,9 +61,7 @@ namespace Mobile.Renrivel.Droid
 							{
 							if (lstKaravan.Count > 0)
 							{
-							String s = data.StripTagsCharArray(lstKaravan[0].ACIKLAMA);
-
-							Toast.MakeText (this, s, ToastLength.Long).Show ();
+							Toast.MakeText (this, data.StripTagsCharArray(lstKaravan[0].ACIKLAMA), ToastLength.Long).Show ();
 							}
 
 

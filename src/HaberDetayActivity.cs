@@ -80,8 +80,7 @@ namespace Mobile.Renrivel.Droid
                     if (lstHaberDuyuru != null && lstHaberDuyuru.Count > 0)
                     {
                         // Tags are stripped because METIN may contain markup.
-                        string haberMetin = data.StripTagsCharArray(lstHaberDuyuru[0].METIN);
-                        txtHaberMetin.Text = haberMetin;
+                        txtHaberMetin.Text = data.StripTagsCharArray(lstHaberDuyuru[0].METIN);
                     }
                 });
                 // Dismiss is called from the worker thread and can run before the posted UI work

@@ -245,9 +245,7 @@ public class WsData
 
 	public List<KaravanGorsel> getKaravanGorselGaleri(long karavanRef)
 	{
-		IRestResponse<List<KaravanGorsel>> response = null;
-
-		response = getEntityById<List<KaravanGorsel>>("GetKaravanGaleri", karavanRef);
+		var response = getEntityById<List<KaravanGorsel>>("GetKaravanGaleri", karavanRef);
 
 		List<KaravanGorsel> lst = new List<KaravanGorsel>();
 

@@ -92,8 +92,7 @@ namespace Mobile.Renrivel.Droid
                     	// Both coordinates must be numbers. They are written into the map URL as
                     	// "X,Y" at zoom 8.
                     	if(lstPark.Count > 0 && !double.IsNaN(lstPark[0].XKOORDINAT) && !double.IsNaN(lstPark[0].YKOORDINAT)){
-							String get = "https://www.google.com.au/maps/@"+lstPark[0].XKOORDINAT+","+lstPark[0].YKOORDINAT+",8z";
-							Android.Net.Uri webpage = Android.Net.Uri.Parse(get);
+							Android.Net.Uri webpage = Android.Net.Uri.Parse("https://www.google.com.au/maps/@"+lstPark[0].XKOORDINAT+","+lstPark[0].YKOORDINAT+",8z");
 							Intent webIntent = new Intent (Intent.ActionView, webpage);
 							StartActivity (webIntent);
                     	}
