@@ -74,8 +74,7 @@ namespace Mobile.Renrivel.Droid
                                 if (lstPark[j].SEHIRREF == lstSehir[0].RID)
                                     {
                                         lstParkFiltered.Add(lstPark[j]);
-                                        string keyword = wsData.StripTagsCharArray(lstPark[j].AD);
-                                        itemsFiltered.Add(keyword);
+                                        itemsFiltered.Add(wsData.StripTagsCharArray(lstPark[j].AD));
                                     }
                             }
                         }
@@ -99,8 +98,7 @@ namespace Mobile.Renrivel.Droid
                                 if (lstPark[i].RID == lstBolgeParkIkon[j].BOLGEPARKREF)
                                 {
                                     lstParkFiltered.Add(lstPark[i]);
-                                    string keyword = wsData.StripTagsCharArray(lstPark[i].AD);
-                                    itemsFiltered.Add(keyword);
+                                    itemsFiltered.Add(wsData.StripTagsCharArray(lstPark[i].AD));
                                 }
                             }
                         }
@@ -142,11 +140,9 @@ namespace Mobile.Renrivel.Droid
             // Each entry in items is the tag-stripped name of lstPark at the same index.
             // parkListView_ItemClick relies on that index match.
             lstPark = wsData.getPark();
-            string keyword;
             foreach (Park pr in lstPark)
             {   
-                keyword=wsData.StripTagsCharArray(pr.AD );
-                items.Add(keyword);
+                items.Add(wsData.StripTagsCharArray(pr.AD));
             }
 
             RunOnUiThread(() =>
@@ -169,11 +165,9 @@ namespace Mobile.Renrivel.Droid
         {
             string val = items[e.Position];
             long parkId = 0;
-            string keyword;
             foreach (Park pr in lstPark)
             {
-                keyword = wsData.StripTagsCharArray(pr.AD);
-                if (keyword == val)
+                if (wsData.StripTagsCharArray(pr.AD) == val)
                 {
                     parkId = pr.RID;
                 }
@@ -191,12 +185,10 @@ namespace Mobile.Renrivel.Droid
         {
             string val = itemsFiltered[e.Position];
             long parkId = 0;
-            string keyword;
 
             foreach (Park pr in lstParkFiltered)
             {
-                keyword = wsData.StripTagsCharArray(pr.AD);
-                if (keyword == val)
+                if (wsData.StripTagsCharArray(pr.AD) == val)
                 {
                     parkId = pr.RID;
                 }
