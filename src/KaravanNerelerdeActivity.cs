@@ -34,24 +34,21 @@ namespace Mobile.Renrivel.Droid
                 lstKaravanLokasyon = data.getKaravanLokasyon(0);
                 RunOnUiThread(() =>
                     {
-                        string tempTxt;
                         string newTxt;
-                        foreach (KaravanLokasyon klocok in lstKaravanLokasyon)
+                        foreach (KaravanLokasyon karavanLokasyon in lstKaravanLokasyon)
                         {
-                            tempTxt = klocok.ACIKLAMA;
-                            newTxt = "";
                             // Descriptions longer than 140 characters are cut and given "..." so
                             // the list row stays short. For example, a 200-character text becomes
                             // its first 140 characters plus "...-" and the date.
-                            if (tempTxt.Length>140)
+                            if (karavanLokasyon.ACIKLAMA.Length>140)
                             {
-                                newTxt = tempTxt.Substring(0,140)+"...-"+klocok.BASLANGICTARIH.ToShortDateString();
+                                newTxt = karavanLokasyon.ACIKLAMA.Substring(0,140)+"...-"+karavanLokasyon.BASLANGICTARIH.ToShortDateString();
 
 
                             }
                             else
                             {
-                                newTxt = tempTxt+"-" + klocok.BASLANGICTARIH.ToShortDateString();
+                                newTxt = karavanLokasyon.ACIKLAMA+"-" + karavanLokasyon.BASLANGICTARIH.ToShortDateString();
                             }
                             items.Add(newTxt);
                         }
@@ -76,14 +73,14 @@ namespace Mobile.Renrivel.Droid
         /// </summary>
         protected override void OnListItemClick(ListView l,View v,int position,long id){
 
-            string t = items[position];
+            string item = items[position];
             long karavanRef = lstKaravanLokasyon[position].KARAVANREF;
             long lokasyonRef = lstKaravanLokasyon[position].RID;
-            Toast.MakeText(this,t,ToastLength.Short).Show();
-            Intent ıntent = new Intent(this,typeof(KaravanDetayActivity));
-            ıntent.PutExtra("KARAVANREF", karavanRef);
-            ıntent.PutExtra("KARAVANLOKASYONREF", lokasyonRef);
-            StartActivity(ıntent);
+            Toast.MakeText(this,item,ToastLength.Short).Show();
+            Intent intent = new Intent(this,typeof(KaravanDetayActivity));
+            intent.PutExtra("KARAVANREF", karavanRef);
+            intent.PutExtra("KARAVANLOKASYONREF", lokasyonRef);
+            StartActivity(intent);
 
         }
 		
