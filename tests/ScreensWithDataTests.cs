@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Mobile.Renrivel.Droid.Tests
 {
-    /// <summary>The jobs that read the data service, against the in-process stand-in and its data.json.</summary>
+    /// <summary>The screens that read the data service, against the in-process stand-in and its data.json.</summary>
     public class ScreensWithDataTests
     {
         const string GuideCommands = "ok\ntap btnKaravanPark\ntap btnNereyeGidelim\n";

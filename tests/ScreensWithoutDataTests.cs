@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Mobile.Renrivel.Droid.Tests
 {
-    /// <summary>The jobs that need no data, run with no data service.</summary>
+    /// <summary>The screens and the receiver that need no data, run with no data service.</summary>
     public class ScreensWithoutDataTests
     {
         [Fact]
